@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.SmsManagement.Localization
+{
+    public class SmsManagementResource
+    {
+    }
+}
